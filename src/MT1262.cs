@@ -68,6 +68,14 @@ namespace MT1262
             }
         }
 
+        /// <summary>
+        /// The type name can be entered only while the 種別 check box is ticked.
+        /// </summary>
+        private void ChkSyobetu_CheckedChanged(object sender, System.EventArgs e)
+        {
+            txtSyubetu_Nm.Enabled = ChkSyobetu.Checked;
+        }
+
         internal System.Windows.Forms.Label Label3;
         internal NnsTextBox.NnsTextBox txtName;
         internal NnsTextBox.NnsTextBox txtSyubetu_Nm;

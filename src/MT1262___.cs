@@ -7,6 +7,8 @@ namespace MT1262
 {
     public partial class FrmMT1262_変更
     {
+        private CheckBox _ChkT32;
+
         /// <summary>
         /// Each check box on this screen is exposed through a property of this same shape: the
         /// getter returns the backing field as is, and the setter only replaces it. Nothing else
@@ -40,6 +42,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM31;
+
         /// <summary>
         /// The M boxes in this first range run from 31 down to 22, one pair member per number. Each
         /// one sits next to the T box with the same number.
@@ -57,6 +61,8 @@ namespace MT1262
                 _ChkM31 = value;
             }
         }
+
+        private CheckBox _ChkT31;
 
         /// <summary>
         /// This T box and the M box above it share the number 31. Anything that pairs the boxes by
@@ -76,6 +82,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM30;
+
         internal virtual CheckBox ChkM30
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -89,6 +97,8 @@ namespace MT1262
                 _ChkM30 = value;
             }
         }
+
+        private CheckBox _ChkT30;
 
         internal virtual CheckBox ChkT30
         {
@@ -104,6 +114,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM29;
+
         internal virtual CheckBox ChkM29
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -118,6 +130,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkT29;
+
         internal virtual CheckBox ChkT29
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -131,6 +145,8 @@ namespace MT1262
                 _ChkT29 = value;
             }
         }
+
+        private CheckBox _CheckBox28;
 
         /// <summary>
         /// This member breaks the ChkM/ChkT naming. It holds the number 28 and sits before ChkT28,
@@ -151,6 +167,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkT28;
+
         /// <summary>
         /// ChkT28 is paired in declaration order with CheckBox28, not with a ChkM28. This file
         /// declares no ChkM28 and no ChkM32, so in this range ChkT32 stands alone at the top.
@@ -169,6 +187,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM27;
+
         internal virtual CheckBox ChkM27
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -182,6 +202,8 @@ namespace MT1262
                 _ChkM27 = value;
             }
         }
+
+        private CheckBox _ChkT27;
 
         internal virtual CheckBox ChkT27
         {
@@ -197,6 +219,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM26;
+
         internal virtual CheckBox ChkM26
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -210,6 +234,8 @@ namespace MT1262
                 _ChkM26 = value;
             }
         }
+
+        private CheckBox _ChkT26;
 
         internal virtual CheckBox ChkT26
         {
@@ -225,6 +251,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM25;
+
         internal virtual CheckBox ChkM25
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -238,6 +266,8 @@ namespace MT1262
                 _ChkM25 = value;
             }
         }
+
+        private CheckBox _ChkT25;
 
         internal virtual CheckBox ChkT25
         {
@@ -253,6 +283,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM24;
+
         internal virtual CheckBox ChkM24
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -266,6 +298,8 @@ namespace MT1262
                 _ChkM24 = value;
             }
         }
+
+        private CheckBox _ChkT24;
 
         internal virtual CheckBox ChkT24
         {
@@ -281,6 +315,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM23;
+
         internal virtual CheckBox ChkM23
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -294,6 +330,8 @@ namespace MT1262
                 _ChkM23 = value;
             }
         }
+
+        private CheckBox _ChkT23;
 
         internal virtual CheckBox ChkT23
         {
@@ -309,6 +347,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM22;
+
         internal virtual CheckBox ChkM22
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -323,6 +363,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkT22;
+
         internal virtual CheckBox ChkT22
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -336,6 +378,8 @@ namespace MT1262
                 _ChkT22 = value;
             }
         }
+        private CheckBox _ChkM60;
+
         /// <summary>
         /// The second range starts here and runs from 60 down to 42. It is a complete ChkM/ChkT
         /// pair for every number, with the M box declared before the T box each time. Numbers 33 to
@@ -355,6 +399,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkT60;
+
         /// <summary>
         /// ChkT60 is the top of the second range. Code that loops over this range by number should
         /// use 42 through 60 inclusive, which is 19 pairs and 38 boxes.
@@ -373,6 +419,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM59;
+
         internal virtual CheckBox ChkM59
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -386,6 +434,8 @@ namespace MT1262
                 _ChkM59 = value;
             }
         }
+
+        private CheckBox _ChkT59;
 
         internal virtual CheckBox ChkT59
         {
@@ -401,6 +451,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM58;
+
         internal virtual CheckBox ChkM58
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -414,6 +466,8 @@ namespace MT1262
                 _ChkM58 = value;
             }
         }
+
+        private CheckBox _ChkT58;
 
         internal virtual CheckBox ChkT58
         {
@@ -429,6 +483,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM57;
+
         internal virtual CheckBox ChkM57
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -442,6 +498,8 @@ namespace MT1262
                 _ChkM57 = value;
             }
         }
+
+        private CheckBox _ChkT57;
 
         internal virtual CheckBox ChkT57
         {
@@ -457,6 +515,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM56;
+
         internal virtual CheckBox ChkM56
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -470,6 +530,8 @@ namespace MT1262
                 _ChkM56 = value;
             }
         }
+
+        private CheckBox _ChkT56;
 
         internal virtual CheckBox ChkT56
         {
@@ -485,6 +547,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM55;
+
         internal virtual CheckBox ChkM55
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -498,6 +562,8 @@ namespace MT1262
                 _ChkM55 = value;
             }
         }
+
+        private CheckBox _ChkT55;
 
         internal virtual CheckBox ChkT55
         {
@@ -513,6 +579,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM54;
+
         internal virtual CheckBox ChkM54
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -526,6 +594,8 @@ namespace MT1262
                 _ChkM54 = value;
             }
         }
+
+        private CheckBox _ChkT54;
 
         internal virtual CheckBox ChkT54
         {
@@ -541,6 +611,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM53;
+
         internal virtual CheckBox ChkM53
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -554,6 +626,8 @@ namespace MT1262
                 _ChkM53 = value;
             }
         }
+
+        private CheckBox _ChkT53;
 
         internal virtual CheckBox ChkT53
         {
@@ -569,6 +643,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM52;
+
         internal virtual CheckBox ChkM52
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -582,6 +658,8 @@ namespace MT1262
                 _ChkM52 = value;
             }
         }
+
+        private CheckBox _ChkT52;
 
         internal virtual CheckBox ChkT52
         {
@@ -597,6 +675,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM51;
+
         internal virtual CheckBox ChkM51
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -610,6 +690,8 @@ namespace MT1262
                 _ChkM51 = value;
             }
         }
+
+        private CheckBox _ChkT51;
 
         internal virtual CheckBox ChkT51
         {
@@ -625,6 +707,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM50;
+
         internal virtual CheckBox ChkM50
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -638,6 +722,8 @@ namespace MT1262
                 _ChkM50 = value;
             }
         }
+
+        private CheckBox _ChkT50;
 
         internal virtual CheckBox ChkT50
         {
@@ -653,6 +739,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM49;
+
         internal virtual CheckBox ChkM49
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -666,6 +754,8 @@ namespace MT1262
                 _ChkM49 = value;
             }
         }
+
+        private CheckBox _ChkT49;
 
         internal virtual CheckBox ChkT49
         {
@@ -681,6 +771,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM48;
+
         internal virtual CheckBox ChkM48
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -694,6 +786,8 @@ namespace MT1262
                 _ChkM48 = value;
             }
         }
+
+        private CheckBox _ChkT48;
 
         internal virtual CheckBox ChkT48
         {
@@ -709,6 +803,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM47;
+
         internal virtual CheckBox ChkM47
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -722,6 +818,8 @@ namespace MT1262
                 _ChkM47 = value;
             }
         }
+
+        private CheckBox _ChkT47;
 
         internal virtual CheckBox ChkT47
         {
@@ -737,6 +835,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM46;
+
         internal virtual CheckBox ChkM46
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -750,6 +850,8 @@ namespace MT1262
                 _ChkM46 = value;
             }
         }
+
+        private CheckBox _ChkT46;
 
         internal virtual CheckBox ChkT46
         {
@@ -765,6 +867,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM45;
+
         internal virtual CheckBox ChkM45
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -778,6 +882,8 @@ namespace MT1262
                 _ChkM45 = value;
             }
         }
+
+        private CheckBox _ChkT45;
 
         internal virtual CheckBox ChkT45
         {
@@ -793,6 +899,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM44;
+
         internal virtual CheckBox ChkM44
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -806,6 +914,8 @@ namespace MT1262
                 _ChkM44 = value;
             }
         }
+
+        private CheckBox _ChkT44;
 
         internal virtual CheckBox ChkT44
         {
@@ -821,6 +931,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM43;
+
         internal virtual CheckBox ChkM43
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -834,6 +946,8 @@ namespace MT1262
                 _ChkM43 = value;
             }
         }
+
+        private CheckBox _ChkT43;
 
         internal virtual CheckBox ChkT43
         {
@@ -849,6 +963,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM42;
+
         internal virtual CheckBox ChkM42
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -863,6 +979,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkT42;
+
         internal virtual CheckBox ChkT42
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -876,6 +994,8 @@ namespace MT1262
                 _ChkT42 = value;
             }
         }
+        private CheckBox _ChkM80;
+
         /// <summary>
         /// The third range starts here and runs from 80 down to 72. It is again a full M/T pair for
         /// each number, with 61 to 71 not declared in this file. That gives 9 pairs, or 18 boxes,
@@ -894,6 +1014,8 @@ namespace MT1262
                 _ChkM80 = value;
             }
         }
+
+        private CheckBox _ChkT80;
 
         /// <summary>
         /// ChkT80 is the highest number on the screen. A loop over every range must allow for the
@@ -914,6 +1036,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM79;
+
         internal virtual CheckBox ChkM79
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -927,6 +1051,8 @@ namespace MT1262
                 _ChkM79 = value;
             }
         }
+
+        private CheckBox _ChkT79;
 
         internal virtual CheckBox ChkT79
         {
@@ -942,6 +1068,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM78;
+
         internal virtual CheckBox ChkM78
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -955,6 +1083,8 @@ namespace MT1262
                 _ChkM78 = value;
             }
         }
+
+        private CheckBox _ChkT78;
 
         internal virtual CheckBox ChkT78
         {
@@ -970,6 +1100,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM77;
+
         internal virtual CheckBox ChkM77
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -983,6 +1115,8 @@ namespace MT1262
                 _ChkM77 = value;
             }
         }
+
+        private CheckBox _ChkT77;
 
         internal virtual CheckBox ChkT77
         {
@@ -998,6 +1132,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM76;
+
         internal virtual CheckBox ChkM76
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -1011,6 +1147,8 @@ namespace MT1262
                 _ChkM76 = value;
             }
         }
+
+        private CheckBox _ChkT76;
 
         internal virtual CheckBox ChkT76
         {
@@ -1026,6 +1164,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM75;
+
         internal virtual CheckBox ChkM75
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -1039,6 +1179,8 @@ namespace MT1262
                 _ChkM75 = value;
             }
         }
+
+        private CheckBox _ChkT75;
 
         internal virtual CheckBox ChkT75
         {
@@ -1054,6 +1196,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM74;
+
         internal virtual CheckBox ChkM74
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -1067,6 +1211,8 @@ namespace MT1262
                 _ChkM74 = value;
             }
         }
+
+        private CheckBox _ChkT74;
 
         internal virtual CheckBox ChkT74
         {
@@ -1082,6 +1228,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM73;
+
         internal virtual CheckBox ChkM73
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -1095,6 +1243,8 @@ namespace MT1262
                 _ChkM73 = value;
             }
         }
+
+        private CheckBox _ChkT73;
 
         internal virtual CheckBox ChkT73
         {
@@ -1110,6 +1260,8 @@ namespace MT1262
             }
         }
 
+        private CheckBox _ChkM72;
+
         internal virtual CheckBox ChkM72
         {
             [System.Diagnostics.DebuggerNonUserCode]
@@ -1123,6 +1275,8 @@ namespace MT1262
                 _ChkM72 = value;
             }
         }
+
+        private CheckBox _ChkT72;
 
         /// <summary>
         /// ChkT72 closes the third range. Members are declared from high numbers to low within each
