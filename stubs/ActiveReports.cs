@@ -1,5 +1,6 @@
 // Stand-in for the outside ActiveReports library, which no registry serves: the namespace that
-// src/MT1262___.cs names in a using directive, with nothing in it, since nothing of it is called.
+// src/MT1262.CheckBoxProperties.cs names in a using directive, with nothing in it, since nothing
+// of it is called.
 namespace ActiveReports
 {
 }
