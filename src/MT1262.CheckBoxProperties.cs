@@ -10,7 +10,7 @@ namespace MT1262
         private CheckBox _ChkT32;
 
         /// <summary>
-        /// Each check box on this screen is exposed through a property of this same shape: the
+        /// Each check box in this file is exposed through a property of this same shape: the
         /// getter returns the backing field as is, and the setter only replaces it. Nothing else
         /// happens in either one, so reading the property before anything has been assigned gives
         /// back whatever the field holds, which may be null.
